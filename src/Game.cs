@@ -1,0 +1,5 @@
+public class Game {
+    public static class Settings {
+        public static bool useSfx = true;
+    }
+}
